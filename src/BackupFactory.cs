@@ -1,4 +1,5 @@
 using CommonLib;
+using DllPRIRIMEXBackupMan;
 using LogLib;
 using System;
 using System.Collections.Generic;
@@ -49,6 +50,7 @@ namespace DllOTSBackupMan
             m_nStatus = SERVICE_STATUS.SVC_STATUS_RUNNING;
 
             PrepareBackup();
+            ReadLocalXML();
 
             m_ScheduleCheckTimer = new Timer(5000);
             // AutoReset is false so a slow check cannot overlap the next one; the Elapsed handler
@@ -621,11 +623,11 @@ namespace DllOTSBackupMan
                             // Only the extension is swapped, e.g. "cam1.avi" becomes "cam1.sec";
                             // Replace changes every occurrence of ".avi" in the name, not just the
                             // ending.
-                            if (bakcupType == OTSB_BACKUP_TYPE.SEC)
+                            if (bakcupType == OTSB_BACKUP_TYPE.SEC_TYPE)
                             {
                                 strBackupFileName = m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_FILENAME.Replace(".avi", ".sec");
                             }
-                            else if(bakcupType == OTSB_BACKUP_TYPE.AVI)
+                            else if(bakcupType == OTSB_BACKUP_TYPE.MEDIA_TYPE)
                             {
                                 strBackupFileName = m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_FILENAME.Replace(".sec", ".avi");
                             }
