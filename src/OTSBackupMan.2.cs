@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using CommonCustomControlLib;
 using CommonLib;
 using CommonLib.Channels;
-using CommonLib.Events;
 using CommonMessageForms;
 using LogLib;
 

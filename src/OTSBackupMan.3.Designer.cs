@@ -1,5 +1,3 @@
-using System.Windows.Forms;
-
 using CommonCustomControlLib;
 
 namespace DllOTSBackupMan

@@ -1,9 +1,4 @@
-using System.Windows.Forms;
-using CommonLib;
-using CommonControlLib;
 using CommonCustomControlLib;
-using DBCommon;
-using LogLib;
 
 namespace DllOTSBackupMan
 {

@@ -3,8 +3,6 @@
 using System;
 using System.Windows.Forms;
 using CommonCustomControlLib;
-using CommonLib.IManager;
-using CommonLib;
 using CommonMessageForms;
 
 #endregion

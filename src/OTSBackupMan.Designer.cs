@@ -1,8 +1,4 @@
-using System;
-using System.Collections.Generic;
 using CommonCustomControlLib;
-using CommonMessageForms;
-using CommonLib.XmlConfigFile;
 
 namespace DllOTSBackupMan
 {

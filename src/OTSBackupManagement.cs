@@ -1,10 +1,4 @@
-using System.Windows.Forms;
-
 using CommonCustomControlLib;
-using CommonLib;
-using CommonLib.LogLib;
-using CommonLib.XmlLib;
-using CommonMsgFrm.Frm;
 
 namespace DllOTSBackupMan
 {

@@ -1,19 +1,9 @@
 using System;
-using System.Windows.Forms;
 using CommonLib;
-using CommonLib.Channels;
-using CommonLib.Channels.DcCh;
-using CommonLib.CriticalSection;
-using CommonLib.Events;
-using CommonLib.Requests;
-using CommonLib.Responses;
-using LogLib;
 using System.Xml;
 using System.Xml.Serialization;
 using System.IO;
 using CommonLib.OTSB;
-using CommonMessageForms;
-using CommonCustomControlLib;
 using CommonLib.Control;
 
 
@@ -36,7 +26,7 @@ namespace DllOTSBackupMan
 
         /// <summary>
         /// Can be called more than once; the null checks allow calls from logout, close, shutdown
-        /// and StopService. The status is set to STOP even when there is no factory.
+        /// and StopService. The status is set to SVC_STATUS_STOPPED even when there is no factory.
         /// </summary>
         private void RemoveFactory()
         {
@@ -46,7 +36,7 @@ namespace DllOTSBackupMan
                 m_BakcupFactory = null;
             }
 
-            m_nStatus = SERVICE_STATUS.STOP;
+            m_nStatus = SERVICE_STATUS.SVC_STATUS_STOPPED;
             if (m_UIUpdateTimer != null)
             {
                 m_UIUpdateTimer.Stop();

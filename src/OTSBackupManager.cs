@@ -1,24 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Runtime.Remoting.Messaging;
-using System.Threading;
 using System.Windows.Forms;
 using CommonCustomControlLib;
 using CommonLib;
-using CommonLib.Channels;
-using CommonLib.Channels.DcCh;
-using CommonLib.CriticalSection;
-using CommonLib.Events;
-using CommonLib.Requests;
-using CommonLib.Responses;
-using CommonLib.Control;
 using LogLib;
-using System.Xml.Serialization;
-using CommonLib.DAO.T_SYS.Center;
-using CommonLib.DAO.T_OTSB;
-using CommonLib.OTSB;
 using CommonMessageForms;
 
 namespace DllOTSBackupMan
@@ -243,13 +229,13 @@ namespace DllOTSBackupMan
         }
 
         /// <summary>
-        /// The message thread is started after the status is set to RUNNING.
+        /// The message thread is started after the status is set to SVC_STATUS_RUNNING.
         /// </summary>
         public override int StartService()
         {
             LogManager.OutputDebugString(LogManager.LOG_TYPE.ONETIME, this, "***[ONETIME]OTSB Manager StartService");
 
-            m_nStatus = SERVICE_STATUS.RUNNING;
+            m_nStatus = SERVICE_STATUS.SVC_STATUS_RUNNING;
             StartMsgThread();
 
             return 0;
