@@ -61,17 +61,6 @@ namespace CommonCustomControlLib
         public CustomDataGridViewCheckBoxColumn() : base(new CustomDataGridViewCheckBoxCell())
         {
         }
-
-        public override DataGridViewCell CellTemplate
-        {
-            get { return base.CellTemplate; }
-            set
-            {
-                if (value != null && !(value is CustomDataGridViewCheckBoxCell))
-                    throw new InvalidCastException("The cell template must be a CustomDataGridViewCheckBoxCell.");
-                base.CellTemplate = value;
-            }
-        }
     }
 
     /// <summary>The same check box column; a second type because the window's designer uses both.</summary>
@@ -140,17 +129,6 @@ namespace CommonCustomControlLib
     {
         public CustomDataGridViewProgressBarColumn() : base(new CustomDataGridViewProgressBarCell())
         {
-        }
-
-        public override DataGridViewCell CellTemplate
-        {
-            get { return base.CellTemplate; }
-            set
-            {
-                if (value != null && !(value is CustomDataGridViewProgressBarCell))
-                    throw new InvalidCastException("The cell template must be a CustomDataGridViewProgressBarCell.");
-                base.CellTemplate = value;
-            }
         }
     }
 }

@@ -28,6 +28,17 @@ namespace DllOTSBackupMan.Tests
         public readonly Guid Recorder = Guid.NewGuid();
         private readonly System.Windows.Forms.Timer m_DialogTimer = new System.Windows.Forms.Timer { Interval = 100 };
 
+        /// <summary>Mono still hands a disposed window its last queued messages, which throw
+        /// ObjectDisposedException and would make Application exit; any other error fails the test.</summary>
+        static WindowHost()
+        {
+            Application.ThreadException += (s, e) =>
+            {
+                if (!(e.Exception is ObjectDisposedException))
+                    throw new InvalidOperationException("The window failed", e.Exception);
+            };
+        }
+
         public WindowHost()
         {
             Directory.CreateDirectory(Folder);
