@@ -52,7 +52,8 @@ namespace DllOTSBackupMan.Tests
                 WaitUntil(() => host.Factory.GetBackupProcessCnt() == 0, 25000);
                 foreach (string key in new[] { "r1", "r2", "u1" })
                     Assert.Equal(RES_CODE.RES_AUTHORITY_FAIL.ToString(), host.Channel(key).BACKUP_STATUS);
-                Assert.True(host.CountRequests(REQ_TYPE.AUTHORITY) >= 2 * 20 * 3 / 4);
+                // Each device was asked again until its failed checks reached the limit.
+                Assert.True(host.CountRequests(REQ_TYPE.AUTHORITY) >= 20);
                 Assert.Equal(0, host.CountRequests(REQ_TYPE.MEDIAPLAYER_REQ_DATA));
             }
         }

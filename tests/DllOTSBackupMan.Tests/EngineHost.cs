@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Threading;
 using CommonLib;
 using CommonLib.Control;
 using DllOTSBackupMan;
+using UnitCenter;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -67,19 +67,14 @@ namespace DllOTSBackupMan.Tests
             for (DateTime t = media.StartTime.ToDateTime(); t <= media.EndTime.ToDateTime(); t = t.AddSeconds(1))
             {
                 MediaObj obj = new MediaObj { m_Uuid = media.Uuid };
-                obj.m_lstFrame.Add(new VideoFrame { m_tRecTime = new SYSTEM_TIME(t), m_Data = FrameData(media.Uuid, t) });
+                obj.m_lstFrame.Add(new VideoFrame { m_tRecTime = new SYSTEM_TIME(t), m_Data = UnitCenterStub.FrameData(media.Uuid, t) });
                 Factory.OnMedia(obj);
             }
         }
 
-        public static byte[] FrameData(Guid channel, DateTime t)
-        {
-            return Encoding.ASCII.GetBytes(channel.ToString("N").Substring(0, 4) + t.ToString("HHmmss"));
-        }
-
         public static byte[] ExpectedFile(Guid channel, DateTime start, int seconds)
         {
-            return Enumerable.Range(0, seconds + 1).SelectMany(i => FrameData(channel, start.AddSeconds(i))).ToArray();
+            return Enumerable.Range(0, seconds + 1).SelectMany(i => UnitCenterStub.FrameData(channel, start.AddSeconds(i))).ToArray();
         }
 
         public int CountRequests(REQ_TYPE type)

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using CommonCustomControlLib;
 using CommonLib;
 using Example;
-using UnitCenter;
 using Xunit;
 using static DllOTSBackupMan.Tests.WindowHost;
 
@@ -34,11 +33,7 @@ namespace DllOTSBackupMan.Tests
         private DataGridView Grid { get { return Find<DataGridView>(m_Host.Manager, "OTSBackupList_Dgv"); } }
         private DataGridViewRow Row(string key) { return Grid.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => (string)r.Cells["KEY"].Value == key); }
         private string Cam1File { get { return Path.Combine(m_Folder, "backup", "cam1.sec"); } }
-        private byte[] Cam1Frames(int seconds)
-        {
-            DateTime start = new DateTime(2026, 12, 1, 10, 0, 0);
-            return Enumerable.Range(0, seconds + 1).SelectMany(i => UnitCenterStub.FrameData(Cam1, start.AddSeconds(i))).ToArray();
-        }
+        private byte[] Cam1Frames(int seconds) { return EngineHost.ExpectedFile(Cam1, new DateTime(2026, 12, 1, 10, 0, 0), seconds); }
         private void Click(string button)
         {
             Find<Button>(m_Host.Manager, button).PerformClick();
