@@ -16,7 +16,7 @@ namespace CommonCustomControlLib
 
     /// <summary>
     /// A borderless window with its own header (FormHeader: title and the close, maximize, restore
-    /// and minimize buttons; drag it to move the window) and body (FormBody), which is also a
+    /// and minimize buttons) and body (FormBody), which is also a
     /// manager: the host calls the IBaseMan members, requests go out through RequestEx to the
     /// handler the host registered for the destination, and responses and events pushed from
     /// other threads are handed to OnResponse and OnEvent on the window's thread by the message
@@ -32,8 +32,6 @@ namespace CommonCustomControlLib
         private static readonly Dictionary<MAN_TYPE, RequestHandler> s_handlers = new Dictionary<MAN_TYPE, RequestHandler>();
 
         private readonly Label m_TitleLabel;
-        private Point m_DragStart;
-        private bool m_bDragging;
 
         private readonly object m_msgLock = new object();
         private readonly Queue<object> m_msgQueue = new Queue<object>();
@@ -77,13 +75,6 @@ namespace CommonCustomControlLib
             m_TitleLabel.SendToBack();
             FormHeader.Layout += (s, e) => LayoutHeaderButtons();
 
-            foreach (Control c in new Control[] { FormHeader, m_TitleLabel })
-            {
-                c.MouseDown += Header_MouseDown;
-                c.MouseMove += Header_MouseMove;
-                c.MouseUp += (s, e) => m_bDragging = false;
-                c.MouseDoubleClick += (s, e) => { if (WindowState == FormWindowState.Maximized) Restore(); else Maximize(); };
-            }
 
             // The body goes first, so it fills the room the docked header leaves.
             Controls.Add(FormBody);
@@ -359,23 +350,6 @@ namespace CommonCustomControlLib
             RestoreButton.Location = new Point(x, y);
             x -= BUTTON_WIDTH + 1;
             MinimizeButton.Location = new Point(x, y);
-        }
-
-        private void Header_MouseDown(object sender, MouseEventArgs e)
-        {
-            if (e.Button != MouseButtons.Left || WindowState != FormWindowState.Normal)
-                return;
-            m_bDragging = true;
-            m_DragStart = MousePosition;
-        }
-
-        private void Header_MouseMove(object sender, MouseEventArgs e)
-        {
-            if (!m_bDragging)
-                return;
-            Point now = MousePosition;
-            Location = new Point(Location.X + now.X - m_DragStart.X, Location.Y + now.Y - m_DragStart.Y);
-            m_DragStart = now;
         }
 
         #endregion
