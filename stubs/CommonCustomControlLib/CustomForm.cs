@@ -200,8 +200,6 @@ namespace CommonCustomControlLib
         /// </summary>
         public void PushMessage(object message)
         {
-            if (!(message is RequestObj) && !(message is EventObj))
-                throw new ArgumentException("Only a RequestObj or an EventObj can be pushed.", "message");
             lock (m_msgLock)
             {
                 m_msgQueue.Enqueue(message);

@@ -34,28 +34,9 @@ namespace CommonLib
         /// <summary>Registers a unit; a unit with the same Uuid is replaced.</summary>
         public void AddUnit(BaseUnit unit)
         {
-            if (unit == null)
-                throw new ArgumentNullException("unit");
             lock (m_lock)
             {
                 m_units[unit.Uuid] = unit;
-            }
-        }
-
-        /// <summary>Removes the unit; false when it was not registered.</summary>
-        public bool RemoveUnit(Guid uuid)
-        {
-            lock (m_lock)
-            {
-                return m_units.Remove(uuid);
-            }
-        }
-
-        public void Clear()
-        {
-            lock (m_lock)
-            {
-                m_units.Clear();
             }
         }
 

@@ -76,12 +76,6 @@ namespace CommonLib
             return s_instance;
         }
 
-        /// <summary>The current language's code ("en" or "ko").</summary>
-        public string LanguageCode
-        {
-            get { lock (m_lock) { return m_strCode; } }
-        }
-
         /// <summary>Switches to the language code ("en", "ko"); false, and no change, for another code.</summary>
         public bool SetLanguage(string code)
         {
