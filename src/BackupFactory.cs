@@ -117,6 +117,7 @@ namespace DllOTSBackupMan
         /// </summary>
         private void CheckBackupProcess()
         {
+            lock (m_OTSBackupInfo)
             lock (m_ltBackupProcess)
             {
                 for (int nBPCnt = 0; nBPCnt < m_ltBackupProcess.Count; nBPCnt++)
@@ -262,18 +263,19 @@ namespace DllOTSBackupMan
 
         public override int OnRecord(MediaObj MedObj, Guid nDeviceUID, Guid nChannelUID)
         {
-            int nBPIndex = -1;
+            // The worker itself is kept, not its index, which a removal can shift.
+            BackupProcess bp = null;
             lock (m_ltBackupProcess)
             {
-                nBPIndex = m_ltBackupProcess.FindIndex(s => (s.m_nDeviceUuID == nDeviceUID));
+                bp = m_ltBackupProcess.Find(s => (s.m_nDeviceUuID == nDeviceUID));
             }
 
-            if (nBPIndex > -1)
+            if (bp != null)
             {
                 // The key is read before the worker consumes the frame, so progress is credited to
                 // the backup that was current when the frame arrived.
-                String strBackupKey = m_ltBackupProcess[nBPIndex].GetCurBakcupKey();
-                m_ltBackupProcess[nBPIndex].OnRecord(MedObj, nDeviceUID, nChannelUID);
+                String strBackupKey = bp.GetCurBakcupKey();
+                bp.OnRecord(MedObj, nDeviceUID, nChannelUID);
                 UpdateBackupProgressForUI(MedObj, nDeviceUID, nChannelUID, strBackupKey);
             }
             
@@ -338,31 +340,32 @@ namespace DllOTSBackupMan
                         return;
                     }
 
-                    StreamReader textReader = new StreamReader(strPath);
-
-                    lock (m_OTSBackupInfo)
+                    using (StreamReader textReader = new StreamReader(strPath))
                     {
-                        // The field is replaced with the deserialized object while the lock is
-                        // held on the old instance; later lock statements lock the new object, so
-                        // a thread already waiting on the old one is not excluded from the new
-                        // one.
-                        m_OTSBackupInfo = (OTSB_Info)deserializer.Deserialize(textReader);
-                        for(int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
+                        lock (m_OTSBackupInfo)
                         {
-                            // A backup that was in progress when the file was written cannot
-                            // resume, so it is put back to WAIT and the scheduler starts it again.
-                            m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
+                            // The read content goes into the same instance, which stays the lock
+                            // object of every thread.
+                            OTSB_Info readInfo = (OTSB_Info)deserializer.Deserialize(textReader);
+                            m_OTSBackupInfo.TITLE = readInfo.TITLE;
+                            m_OTSBackupInfo.BACKUP_DEVICE = readInfo.BACKUP_DEVICE;
+                            for(int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
                             {
-                                //PROGRESS 였다면 WAIT으로 변경
-                                if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
+                                // A backup that was in progress when the file was written cannot
+                                // resume, so it is put back to WAIT and the scheduler starts it again.
+                                m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
                                 {
-                                    s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
-                                }
-                            });
+                                    //PROGRESS 였다면 WAIT으로 변경
+                                    if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
+                                    {
+                                        s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
+                                    }
+                                });
+                            }
                         }
+                        //textReader 사용종료
+                        textReader.Close();
                     }
-                    //textReader 사용종료
-                    textReader.Close();
                 }
             }
             catch (Exception ex)
@@ -425,25 +428,28 @@ namespace DllOTSBackupMan
                         return;
                     }
 
-                    StreamReader textReader = new StreamReader(strPath);
-
-                    lock (m_OTSBackupInfo)
+                    using (StreamReader textReader = new StreamReader(strPath))
                     {
-                        m_OTSBackupInfo = (OTSB_Info)deserializer.Deserialize(textReader);
-                        for (int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
+                        lock (m_OTSBackupInfo)
                         {
-                            m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
+                            OTSB_Info readInfo = (OTSB_Info)deserializer.Deserialize(textReader);
+                            m_OTSBackupInfo.TITLE = readInfo.TITLE;
+                            m_OTSBackupInfo.BACKUP_DEVICE = readInfo.BACKUP_DEVICE;
+                            for (int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
                             {
-                                //PROGRESS 였다면 WAIT으로 변경
-                                if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
+                                m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
                                 {
-                                    s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
-                                }
-                            });
+                                    //PROGRESS 였다면 WAIT으로 변경
+                                    if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
+                                    {
+                                        s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
+                                    }
+                                });
+                            }
                         }
+                        //textReader 사용종료
+                        textReader.Close();
                     }
-                    //textReader 사용종료
-                    textReader.Close();
                 }
             }
             catch (Exception ex)
@@ -683,10 +689,14 @@ namespace DllOTSBackupMan
         {
             // The worker is asked to drop the queued item first, so it does not keep producing a
             // backup whose entry is gone.
-            int nBPIndex = m_ltBackupProcess.FindIndex(s => s.m_nDeviceUuID == nDeviceUID);
-            if (nBPIndex > -1)
+            BackupProcess bp = null;
+            lock (m_ltBackupProcess)
             {
-                m_ltBackupProcess[nBPIndex].CancelBackup(nChUID, strBackupKey);
+                bp = m_ltBackupProcess.Find(s => s.m_nDeviceUuID == nDeviceUID);
+            }
+            if (bp != null)
+            {
+                bp.CancelBackup(nChUID, strBackupKey);
             }
             lock (m_OTSBackupInfo)
             {
@@ -770,32 +780,37 @@ namespace DllOTSBackupMan
             List<OTSBDevice> ltOverCntProcessDevice = new List<OTSBDevice>();
             int nIndex = -1;
 
-            for (int i = 0; i < ltStartBackupDevice.Count; i++)
+            // The lookup, the count check and the creation are one step, so two callers cannot
+            // create two workers for one device.
+            lock (m_ltBackupProcess)
             {
-                //현재 진행중인 Backup이 남있다면 추가
-                nIndex = m_ltBackupProcess.FindIndex(k => k.m_nDeviceUuID == ltStartBackupDevice[i].DEVICE_UuID);
-                //같은 Device 객체가 있는지 찾아서
-                if (nIndex > -1)
+                for (int i = 0; i < ltStartBackupDevice.Count; i++)
                 {
-                    //있으면 
-                    lock (m_ltBackupProcess)
+                    //현재 진행중인 Backup이 남있다면 추가
+                    nIndex = m_ltBackupProcess.FindIndex(k => k.m_nDeviceUuID == ltStartBackupDevice[i].DEVICE_UuID);
+                    //같은 Device 객체가 있는지 찾아서
+                    if (nIndex > -1)
                     {
-                        //추가
-                        m_ltBackupProcess[nIndex].AddBackup(ltStartBackupDevice[i].BACKUP_CHANNEL);
+                        //있으면 
+                        lock (m_ltBackupProcess)
+                        {
+                            //추가
+                            m_ltBackupProcess[nIndex].AddBackup(ltStartBackupDevice[i].BACKUP_CHANNEL);
+                        }
+                        continue;
                     }
-                    continue;
-                }
-                //다중 처리 갯수가 최대값 이상이면 이번에는 처리하지 않음
-                if (m_ltBackupProcess.Count >= DEF_VALUE.ONETIME_SCHEDULE_BACKUP_MAX_PROCESS_CNT)
-                {
-                    LogManager.OutputDebugString(CommonLib.LogLib.LogLevel.DEBUG, this, "***[ONETIME]ONETIME_SCHEDULE_BACKUP_MAX_PROCESS_CNT exceed", CommonLib.LogLib.SubLog.UI);
+                    //다중 처리 갯수가 최대값 이상이면 이번에는 처리하지 않음
+                    if (m_ltBackupProcess.Count >= DEF_VALUE.ONETIME_SCHEDULE_BACKUP_MAX_PROCESS_CNT)
+                    {
+                        LogManager.OutputDebugString(CommonLib.LogLib.LogLevel.DEBUG, this, "***[ONETIME]ONETIME_SCHEDULE_BACKUP_MAX_PROCESS_CNT exceed", CommonLib.LogLib.SubLog.UI);
 
-                    ltOverCntProcessDevice.Add(ltStartBackupDevice[i]);
+                        ltOverCntProcessDevice.Add(ltStartBackupDevice[i]);
 
-                    continue;
+                        continue;
+                    }
+                    ////같은 Device가 없다면 신규 Backup 생성
+                    CreateNewBackupProcess(ltStartBackupDevice[i].DEVICE_UuID, ltStartBackupDevice[i].BACKUP_CHANNEL);
                 }
-                ////같은 Device가 없다면 신규 Backup 생성
-                CreateNewBackupProcess(ltStartBackupDevice[i].DEVICE_UuID, ltStartBackupDevice[i].BACKUP_CHANNEL);
             }
 
             //Overcnt가 있었다면 대기 상태로 되돌린다.
@@ -891,9 +906,13 @@ namespace DllOTSBackupMan
             {
                 CommonLib.Control.SearchAuthority auth = (CommonLib.Control.SearchAuthority)ResObj.m_lstData[0];
 
-                int nIndex = m_ltBackupProcess.FindIndex(s => s.m_nDeviceUuID == auth.Uuid);
-                if (nIndex > -1)
-                    m_ltBackupProcess[nIndex].Res_SearchAuthority(ResObj);
+                BackupProcess bp = null;
+                lock (m_ltBackupProcess)
+                {
+                    bp = m_ltBackupProcess.Find(s => s.m_nDeviceUuID == auth.Uuid);
+                }
+                if (bp != null)
+                    bp.Res_SearchAuthority(ResObj);
             }
             return 0;
         }

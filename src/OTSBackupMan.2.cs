@@ -138,6 +138,7 @@ namespace DllOTSBackupMan
                 OneBtnForm form = new OneBtnForm(titleText, type, aScreen, parent);
                 form.MessageText = message;
                 form.ShowDialog();
+                form.Dispose();
             }
         }
         

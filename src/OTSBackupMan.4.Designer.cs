@@ -133,7 +133,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn64.ReadOnly = true;
       this.customDataGridViewTextBoxColumn64.Width = 98;
       this.customDataGridViewTextBoxColumn65.DataPropertyName = "REC_STARTTIME_DATETIME";
-      dataGridViewCellStyle61.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle61.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn65.DefaultCellStyle = dataGridViewCellStyle61;
       this.customDataGridViewTextBoxColumn65.FillWeight = 112.4711F;
       this.customDataGridViewTextBoxColumn65.HeaderText = "No text";
@@ -141,7 +141,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn65.ReadOnly = true;
       this.customDataGridViewTextBoxColumn65.Width = 98;
       this.customDataGridViewTextBoxColumn66.DataPropertyName = "REC_ENDTIME_DATETIME";
-      dataGridViewCellStyle62.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle62.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn66.DefaultCellStyle = dataGridViewCellStyle62;
       this.customDataGridViewTextBoxColumn66.FillWeight = 112.4711F;
       this.customDataGridViewTextBoxColumn66.HeaderText = "No text";
@@ -166,7 +166,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn67.ReadOnly = true;
       this.customDataGridViewTextBoxColumn67.Width = 97;
       this.customDataGridViewTextBoxColumn68.DataPropertyName = "BACKUP_STARTTIME";
-      dataGridViewCellStyle65.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle65.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn68.DefaultCellStyle = dataGridViewCellStyle65;
       this.customDataGridViewTextBoxColumn68.FillWeight = 112.4711F;
       this.customDataGridViewTextBoxColumn68.HeaderText = "";
@@ -231,7 +231,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn44.ReadOnly = true;
       this.customDataGridViewTextBoxColumn44.Width = 98;
       this.customDataGridViewTextBoxColumn45.DataPropertyName = "REC_STARTTIME_DATETIME";
-      dataGridViewCellStyle74.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle74.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn45.DefaultCellStyle = dataGridViewCellStyle74;
       this.customDataGridViewTextBoxColumn45.FillWeight = 112.4711F;
       this.customDataGridViewTextBoxColumn45.HeaderText = "No text";
@@ -239,7 +239,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn45.ReadOnly = true;
       this.customDataGridViewTextBoxColumn45.Width = 98;
       this.customDataGridViewTextBoxColumn46.DataPropertyName = "REC_ENDTIME_DATETIME";
-      dataGridViewCellStyle75.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle75.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn46.DefaultCellStyle = dataGridViewCellStyle75;
       this.customDataGridViewTextBoxColumn46.FillWeight = 112.4711F;
       this.customDataGridViewTextBoxColumn46.HeaderText = "No text";
@@ -264,7 +264,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn47.ReadOnly = true;
       this.customDataGridViewTextBoxColumn47.Width = 97;
       this.customDataGridViewTextBoxColumn48.DataPropertyName = "BACKUP_STARTTIME";
-      dataGridViewCellStyle78.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle78.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn48.DefaultCellStyle = dataGridViewCellStyle78;
       this.customDataGridViewTextBoxColumn48.FillWeight = 112.4711F;
       this.customDataGridViewTextBoxColumn48.HeaderText = "";
@@ -329,7 +329,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn35.ReadOnly = true;
       this.customDataGridViewTextBoxColumn35.Width = 108;
       this.customDataGridViewTextBoxColumn36.DataPropertyName = "REC_STARTTIME_DATETIME";
-      dataGridViewCellStyle87.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle87.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn36.DefaultCellStyle = dataGridViewCellStyle87;
       this.customDataGridViewTextBoxColumn36.FillWeight = 114.5357F;
       this.customDataGridViewTextBoxColumn36.HeaderText = "No text";
@@ -337,7 +337,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn36.ReadOnly = true;
       this.customDataGridViewTextBoxColumn36.Width = 109;
       this.customDataGridViewTextBoxColumn37.DataPropertyName = "REC_ENDTIME_DATETIME";
-      dataGridViewCellStyle88.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle88.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn37.DefaultCellStyle = dataGridViewCellStyle88;
       this.customDataGridViewTextBoxColumn37.FillWeight = 114.5357F;
       this.customDataGridViewTextBoxColumn37.HeaderText = "No text";
@@ -362,7 +362,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn38.ReadOnly = true;
       this.customDataGridViewTextBoxColumn38.Width = 109;
       this.customDataGridViewTextBoxColumn39.DataPropertyName = "BACKUP_STARTTIME";
-      dataGridViewCellStyle91.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle91.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn39.DefaultCellStyle = dataGridViewCellStyle91;
       this.customDataGridViewTextBoxColumn39.FillWeight = 114.5357F;
       this.customDataGridViewTextBoxColumn39.HeaderText = "";
@@ -419,7 +419,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn17.ReadOnly = true;
       this.customDataGridViewTextBoxColumn17.Width = 109;
       this.customDataGridViewTextBoxColumn18.DataPropertyName = "REC_STARTTIME_DATETIME";
-      dataGridViewCellStyle99.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle99.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn18.DefaultCellStyle = dataGridViewCellStyle99;
       this.customDataGridViewTextBoxColumn18.FillWeight = 114.5216F;
       this.customDataGridViewTextBoxColumn18.HeaderText = "No text";
@@ -427,7 +427,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn18.ReadOnly = true;
       this.customDataGridViewTextBoxColumn18.Width = 108;
       this.customDataGridViewTextBoxColumn19.DataPropertyName = "REC_ENDTIME_DATETIME";
-      dataGridViewCellStyle100.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle100.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn19.DefaultCellStyle = dataGridViewCellStyle100;
       this.customDataGridViewTextBoxColumn19.FillWeight = 115.6383F;
       this.customDataGridViewTextBoxColumn19.HeaderText = "No text";
@@ -452,7 +452,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn20.ReadOnly = true;
       this.customDataGridViewTextBoxColumn20.Width = 109;
       this.customDataGridViewTextBoxColumn21.DataPropertyName = "BACKUP_STARTTIME";
-      dataGridViewCellStyle103.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle103.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn21.DefaultCellStyle = dataGridViewCellStyle103;
       this.customDataGridViewTextBoxColumn21.FillWeight = 114.5584F;
       this.customDataGridViewTextBoxColumn21.HeaderText = "";
@@ -509,7 +509,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn26.ReadOnly = true;
       this.customDataGridViewTextBoxColumn26.Width = 110;
       this.customDataGridViewTextBoxColumn27.DataPropertyName = "REC_STARTTIME_DATETIME";
-      dataGridViewCellStyle111.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle111.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn27.DefaultCellStyle = dataGridViewCellStyle111;
       this.customDataGridViewTextBoxColumn27.FillWeight = 115.6845F;
       this.customDataGridViewTextBoxColumn27.HeaderText = "No text";
@@ -517,7 +517,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn27.ReadOnly = true;
       this.customDataGridViewTextBoxColumn27.Width = 109;
       this.customDataGridViewTextBoxColumn28.DataPropertyName = "REC_ENDTIME_DATETIME";
-      dataGridViewCellStyle112.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle112.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn28.DefaultCellStyle = dataGridViewCellStyle112;
       this.customDataGridViewTextBoxColumn28.FillWeight = 115.6845F;
       this.customDataGridViewTextBoxColumn28.HeaderText = "No text";
@@ -542,7 +542,7 @@ namespace DllOTSBackupMan
       this.customDataGridViewTextBoxColumn29.ReadOnly = true;
       this.customDataGridViewTextBoxColumn29.Width = 110;
       this.customDataGridViewTextBoxColumn30.DataPropertyName = "BACKUP_STARTTIME";
-      dataGridViewCellStyle115.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+      dataGridViewCellStyle115.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
       this.customDataGridViewTextBoxColumn30.DefaultCellStyle = dataGridViewCellStyle115;
       this.customDataGridViewTextBoxColumn30.FillWeight = 115.6845F;
       this.customDataGridViewTextBoxColumn30.HeaderText = "";

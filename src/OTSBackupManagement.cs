@@ -293,7 +293,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn105
             // 
             this.customDataGridViewTextBoxColumn105.DataPropertyName = "REC_STARTTIME_DATETIME";
-            dataGridViewCellStyle236.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle236.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn105.DefaultCellStyle = dataGridViewCellStyle236;
             this.customDataGridViewTextBoxColumn105.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn105.HeaderText = "No text";
@@ -304,7 +304,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn106
             // 
             this.customDataGridViewTextBoxColumn106.DataPropertyName = "REC_ENDTIME_DATETIME";
-            dataGridViewCellStyle237.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle237.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn106.DefaultCellStyle = dataGridViewCellStyle237;
             this.customDataGridViewTextBoxColumn106.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn106.HeaderText = "No text";
@@ -338,7 +338,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn108
             // 
             this.customDataGridViewTextBoxColumn108.DataPropertyName = "BACKUP_STARTTIME";
-            dataGridViewCellStyle240.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle240.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn108.DefaultCellStyle = dataGridViewCellStyle240;
             this.customDataGridViewTextBoxColumn108.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn108.HeaderText = "";
@@ -427,7 +427,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn95
             // 
             this.customDataGridViewTextBoxColumn95.DataPropertyName = "REC_STARTTIME_DATETIME";
-            dataGridViewCellStyle248.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle248.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn95.DefaultCellStyle = dataGridViewCellStyle248;
             this.customDataGridViewTextBoxColumn95.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn95.HeaderText = "No text";
@@ -438,7 +438,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn96
             // 
             this.customDataGridViewTextBoxColumn96.DataPropertyName = "REC_ENDTIME_DATETIME";
-            dataGridViewCellStyle249.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle249.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn96.DefaultCellStyle = dataGridViewCellStyle249;
             this.customDataGridViewTextBoxColumn96.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn96.HeaderText = "No text";
@@ -472,7 +472,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn98
             // 
             this.customDataGridViewTextBoxColumn98.DataPropertyName = "BACKUP_STARTTIME";
-            dataGridViewCellStyle252.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle252.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn98.DefaultCellStyle = dataGridViewCellStyle252;
             this.customDataGridViewTextBoxColumn98.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn98.HeaderText = "";
@@ -561,7 +561,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn85
             // 
             this.customDataGridViewTextBoxColumn85.DataPropertyName = "REC_STARTTIME_DATETIME";
-            dataGridViewCellStyle260.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle260.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn85.DefaultCellStyle = dataGridViewCellStyle260;
             this.customDataGridViewTextBoxColumn85.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn85.HeaderText = "No text";
@@ -572,7 +572,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn86
             // 
             this.customDataGridViewTextBoxColumn86.DataPropertyName = "REC_ENDTIME_DATETIME";
-            dataGridViewCellStyle261.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle261.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn86.DefaultCellStyle = dataGridViewCellStyle261;
             this.customDataGridViewTextBoxColumn86.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn86.HeaderText = "No text";
@@ -606,7 +606,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn88
             // 
             this.customDataGridViewTextBoxColumn88.DataPropertyName = "BACKUP_STARTTIME";
-            dataGridViewCellStyle264.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle264.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn88.DefaultCellStyle = dataGridViewCellStyle264;
             this.customDataGridViewTextBoxColumn88.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn88.HeaderText = "";
@@ -695,7 +695,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn75
             // 
             this.customDataGridViewTextBoxColumn75.DataPropertyName = "REC_STARTTIME_DATETIME";
-            dataGridViewCellStyle272.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle272.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn75.DefaultCellStyle = dataGridViewCellStyle272;
             this.customDataGridViewTextBoxColumn75.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn75.HeaderText = "No text";
@@ -706,7 +706,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn76
             // 
             this.customDataGridViewTextBoxColumn76.DataPropertyName = "REC_ENDTIME_DATETIME";
-            dataGridViewCellStyle273.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle273.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn76.DefaultCellStyle = dataGridViewCellStyle273;
             this.customDataGridViewTextBoxColumn76.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn76.HeaderText = "No text";
@@ -740,7 +740,7 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn78
             // 
             this.customDataGridViewTextBoxColumn78.DataPropertyName = "BACKUP_STARTTIME";
-            dataGridViewCellStyle276.Format = "yyyy\'/\'MM\'/\'dd hh:mm:ss";
+            dataGridViewCellStyle276.Format = "yyyy\'/\'MM\'/\'dd HH:mm:ss";
             this.customDataGridViewTextBoxColumn78.DefaultCellStyle = dataGridViewCellStyle276;
             this.customDataGridViewTextBoxColumn78.FillWeight = 112.4711F;
             this.customDataGridViewTextBoxColumn78.HeaderText = "";

@@ -47,9 +47,9 @@ namespace DllOTSBackupMan
             if (e.RowIndex == -1)
                 return;
 
-            if (OTSBackupList_Dgv.SelectedCells[e.ColumnIndex].GetType() == typeof(CustomDataGridViewCheckBoxCell))
+            if (OTSBackupList_Dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].GetType() == typeof(CustomDataGridViewCheckBoxCell))
             {
-                CustomDataGridViewCheckBoxCell chkCell = (CustomDataGridViewCheckBoxCell)OTSBackupList_Dgv.SelectedCells[e.ColumnIndex];
+                CustomDataGridViewCheckBoxCell chkCell = (CustomDataGridViewCheckBoxCell)OTSBackupList_Dgv.Rows[e.RowIndex].Cells[e.ColumnIndex];
                 chkCell.CHECKED = !chkCell.CHECKED;
             }
 

@@ -56,9 +56,10 @@ namespace DllOTSBackupMan
             switch (ResObj.m_nCommand)
             {
                 case CommonLib.REQ_TYPE.AUTHORITY:
-                    // Throws if the response arrives after RemoveFactory has set the factory to
-                    // null.
-                    m_BakcupFactory.Res_SearchAuthority(ResObj);
+                    // A response that arrives after RemoveFactory has set the factory to null is
+                    // ignored.
+                    if (m_BakcupFactory != null)
+                        m_BakcupFactory.Res_SearchAuthority(ResObj);
                     break;
                 case CommonLib.REQ_TYPE.LOGIN_INFO:
                     break;

@@ -43,7 +43,8 @@ namespace DllOTSBackupMan
                 case WM_QUERYENDSESSION:         //Windows 종료 프로세스 실행 시 메시지, 시스템 종료 시, 순차적으로 발생 -> Shutdown
                     // Only warns when backups are still running; the factory is torn down before
                     // the dialog is shown, so the backups stop whether or not the user reads it.
-                    if (m_BakcupFactory.GetBackupProcessCnt() > 0)
+                    // There is no factory before the first request or after logout.
+                    if (m_BakcupFactory != null && m_BakcupFactory.GetBackupProcessCnt() > 0)
                     {
                         LogManager.OutputDebugString(LogManager.LOG_TYPE.ONETIME, this, "***[ONETIME]OTSB Manager Exit : Windows Shutdown");
                         RemoveFactory();
@@ -52,6 +53,7 @@ namespace DllOTSBackupMan
                         var msgForm = new OneBtnForm(Language.GetInstance().GetText("IDS_CMS_WARNING"), CommonMessageForms.MSG_IMAGE_TYPE.WARNING, screen, this);
                         msgForm.MessageText = "Backup  progressing.....but Windows will shutdown. ";
                         msgForm.ShowDialog();
+                        msgForm.Dispose();
                     }
 
                     // Set on every end-session query, even with no backup running, so the close
@@ -149,6 +151,7 @@ namespace DllOTSBackupMan
                             MSG_FORM_TYPE.NARMAL, screen, this);
                         msgForm.MessageText = "Do you want to exit?";
                         DialogResult res = msgForm.ShowDialog();
+                        msgForm.Dispose();
                         switch (res)
                         {
                             case DialogResult.OK:

@@ -91,7 +91,8 @@ namespace DllOTSBackupMan.Tests
                 all.Checked = false;
                 Assert.All(host.Grid.Rows.Cast<DataGridViewRow>(), r => Assert.False(((CommonCustomControlLib.CustomDataGridViewCheckBoxCell)r.Cells[0]).CHECKED));
 
-                ((CommonCustomControlLib.CustomDataGridViewCheckBoxCell)host.Grid.Rows[1].Cells[0]).CHECKED = true;
+                host.ClickRow(1, 0);
+                Assert.Equal(new[] { false, true, false }, host.Grid.Rows.Cast<DataGridViewRow>().Select(r => ((CommonCustomControlLib.CustomDataGridViewCheckBoxCell)r.Cells[0]).CHECKED).ToArray());
                 host.Click("DeleteBtn");
                 Assert.Equal(new[] { "a", "c" }, host.Keys);
             }
@@ -150,6 +151,10 @@ namespace DllOTSBackupMan.Tests
                 Assert.Equal(0, host.Grid.RowCount);
                 Assert.False(host.Man.Visible);
                 Assert.Contains("<KEY>a</KEY>", File.ReadAllText(Path.Combine(host.Folder, "OneTimeScheduleBackup.xml")));
+
+                RequestObj late = new RequestObj { m_nCommand = REQ_TYPE.AUTHORITY, m_nSubCommand = SUB_REQ_TYPE.REQ_SEARCH_AUTHORITY };
+                late.m_lstData.Add(new SearchAuthority { Uuid = host.Recorder, Authority = true });
+                Assert.Equal(0, host.Input.OnResponse(late));
             }
         }
 
@@ -191,6 +196,19 @@ namespace DllOTSBackupMan.Tests
                 host.Man.Close();
                 Assert.True(host.Man.IsDisposed);
                 Assert.Single(host.Messages);
+            }
+        }
+
+        [Fact]
+        public void QueryEndSessionBeforeAnyRequestLetsTheCloseThrough()
+        {
+            using (WindowHost host = new WindowHost())
+            {
+                Message query = Message.Create(host.Man.Handle, 0x0011, IntPtr.Zero, IntPtr.Zero);
+                typeof(OTSBackupMan).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(host.Man, new object[] { query });
+                host.Man.Close();
+                Assert.True(host.Man.IsDisposed);
+                Assert.Empty(host.Messages);
             }
         }
 

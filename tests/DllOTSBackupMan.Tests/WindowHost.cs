@@ -102,11 +102,11 @@ namespace DllOTSBackupMan.Tests
             return show;
         }
 
-        public void ClickRow(int row)
+        public void ClickRow(int row, int column = 2)
         {
             Grid.Rows[row].Selected = true;
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(Grid, new object[] { new DataGridViewCellMouseEventArgs(2, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+                .Invoke(Grid, new object[] { new DataGridViewCellMouseEventArgs(column, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
         }
 
         public void Click(string button)
