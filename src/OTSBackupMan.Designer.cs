@@ -666,12 +666,12 @@ namespace DllOTSBackupMan
             // customDataGridViewTextBoxColumn291
             // 
             this.customDataGridViewTextBoxColumn291.DataPropertyName = "BACKUP_STATUS";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
-            this.InitializeComponentPart5();
-            this.InitializeComponentPart6();
-            this.InitializeComponentPart7();
+            this.InitializeUnusedColumns220To291();
+            this.InitializeUnusedColumns172To231();
+            this.InitializeUnusedColumns124To183();
+            this.InitializeUnusedColumns72To135();
+            this.InitializeUnusedColumns15To81();
+            this.InitializeListAndInfoPanel();
         }
 
         #endregion

@@ -7,7 +7,7 @@ namespace DllOTSBackupMan
         /// <summary>
         /// Each column gets its own cell style, so restyling one leaves the others unchanged.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeUnusedColumns72To135()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle216 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle217 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -8,7 +8,7 @@ namespace DllOTSBackupMan
         /// Sets column bindings, date formats and widths, repeated identically for each backup
         /// grid.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeUnusedColumns124To183()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle155 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle156 = new System.Windows.Forms.DataGridViewCellStyle();

@@ -1,7 +1,7 @@
 namespace DllOTSBackupMan {
     public partial class OTSBackupMan : CommonCustomControlLib.CustomForm {
         #region Custom_DataGridViewCell
-        private void InitializeComponentPart2() {
+        private void InitializeUnusedColumns220To291() {
             this.customDataGridViewTextBoxColumn291.DefaultCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
             this.customDataGridViewTextBoxColumn291.DefaultCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             this.customDataGridViewTextBoxColumn291.FillWeight = 45.27082F;

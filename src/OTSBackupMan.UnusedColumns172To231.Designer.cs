@@ -4,7 +4,7 @@ namespace DllOTSBackupMan
 {
     public partial class OTSBackupMan : CustomForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeUnusedColumns172To231()
         {
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle178 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle179 = new System.Windows.Forms.DataGridViewCellStyle();

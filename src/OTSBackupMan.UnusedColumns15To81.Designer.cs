@@ -10,7 +10,7 @@ namespace DllOTSBackupMan
     /// 디자이너 지원에 필요한 메서드입니다. 
     /// 이 메서드의 내용을 코드 편집기로 수정하지 마십시오.
     /// </summary>
-    private void InitializeComponentPart6()
+    private void InitializeUnusedColumns15To81()
     {
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle53 = new System.Windows.Forms.DataGridViewCellStyle();
       System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle54 = new System.Windows.Forms.DataGridViewCellStyle();
