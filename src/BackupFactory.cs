@@ -21,8 +21,8 @@ namespace DllOTSBackupMan
         private OTSB_Info m_OTSBackupInfo = null;  //Backup Status Manager
 
         private Dele_RequestBackup m_requestFuncFromBackupFactoryFunc = null; //실제 설정값을 변경하기 위해 UnitCenter에 요청
-        private Dele_BakcupManagerRefreshForUI m_BakcupManagerRefreshForUIFunc = null; //BackupForm에 요청
-        private Dele_ShowBakcupManager m_ShowBakcupManagerFunc = null; //BackupForm에 요청
+        private Dele_BackupManagerRefreshForUI m_BackupManagerRefreshForUIFunc = null; //BackupForm에 요청
+        private Dele_ShowBackupManager m_ShowBackupManagerFunc = null; //BackupForm에 요청
         
         private Dele_IsExistUnitCenter m_IsExistUnitCenterFunc = null; //UnitCenter 존재 여부 요청
 
@@ -36,8 +36,8 @@ namespace DllOTSBackupMan
         private Timer m_ScheduleCheckTimer = null;
 
         public delegate int Dele_RequestBackup(ref RequestObj reqObj);
-        public delegate void Dele_BakcupManagerRefreshForUI();
-        public delegate void Dele_ShowBakcupManager();
+        public delegate void Dele_BackupManagerRefreshForUI();
+        public delegate void Dele_ShowBackupManager();
         public delegate bool Dele_IsExistUnitCenter(uint nUID);
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace DllOTSBackupMan
             {
                 // The key is read before the worker consumes the frame, so progress is credited to
                 // the backup that was current when the frame arrived.
-                String strBackupKey = bp.GetCurBakcupKey();
+                String strBackupKey = bp.GetCurBackupKey();
                 bp.OnRecord(MedObj, nDeviceUID, nChannelUID);
                 UpdateBackupProgressForUI(MedObj, nDeviceUID, nChannelUID, strBackupKey);
             }
@@ -497,7 +497,7 @@ namespace DllOTSBackupMan
 
         public void ShowOTSBManagerFromConsole()
         {
-            m_ShowBakcupManagerFunc();
+            m_ShowBackupManagerFunc();
         }
 
         /// <summary>
@@ -552,8 +552,8 @@ namespace DllOTSBackupMan
             
             // Both UI delegates are invoked without a null check, so they must be registered
             // before the first AddBackup.
-            m_BakcupManagerRefreshForUIFunc();  //backupform UI 변경
-            m_ShowBakcupManagerFunc();
+            m_BackupManagerRefreshForUIFunc();  //backupform UI 변경
+            m_ShowBackupManagerFunc();
 
             return 0;
         }
@@ -566,10 +566,10 @@ namespace DllOTSBackupMan
         /// <param name="BackupStartTime"></param>
         /// <param name="RecStartTime"></param>
         /// <param name="RecEndTime"></param>
-        /// <param name="bakcupType"></param>
+        /// <param name="backupType"></param>
         /// <param name="strBackupKey"></param>
         /// <returns></returns>
-        public bool UpdateBackupByApplyBtn(Guid nDeviceUID, Guid nBackupChUID, DateTime BackupStartTime, DateTime RecStartTime, DateTime RecEndTime, OTSB_BACKUP_TYPE bakcupType, string strBackupKey)
+        public bool UpdateBackupByApplyBtn(Guid nDeviceUID, Guid nBackupChUID, DateTime BackupStartTime, DateTime RecStartTime, DateTime RecEndTime, OTSB_BACKUP_TYPE backupType, string strBackupKey)
         {
             lock (m_OTSBackupInfo)
             {
@@ -598,8 +598,8 @@ namespace DllOTSBackupMan
                         newOTSBChannel.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
                         newOTSBChannel.CHANNEL_UID = nBackupChUID;
                         //기존 백업 타입과 다른 타입으로 다시 백업한다면 백업 방식이 변경되었다는 것을 체크하고 백업 파일 이름도 고쳐줌
-                        newOTSBChannel.BACKUP_TYPE = bakcupType;
-                        if (bakcupType != m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_TYPE)
+                        newOTSBChannel.BACKUP_TYPE = backupType;
+                        if (backupType != m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_TYPE)
                         {
                             bBackupTypeChanged = true;
                         }
@@ -629,11 +629,11 @@ namespace DllOTSBackupMan
                             // Only the extension is swapped, e.g. "cam1.avi" becomes "cam1.sec";
                             // Replace changes every occurrence of ".avi" in the name, not just the
                             // ending.
-                            if (bakcupType == OTSB_BACKUP_TYPE.SEC_TYPE)
+                            if (backupType == OTSB_BACKUP_TYPE.SEC_TYPE)
                             {
                                 strBackupFileName = m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_FILENAME.Replace(".avi", ".sec");
                             }
-                            else if(bakcupType == OTSB_BACKUP_TYPE.MEDIA_TYPE)
+                            else if(backupType == OTSB_BACKUP_TYPE.MEDIA_TYPE)
                             {
                                 strBackupFileName = m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_FILENAME.Replace(".sec", ".avi");
                             }
@@ -1040,14 +1040,14 @@ namespace DllOTSBackupMan
             m_requestFuncFromBackupFactoryFunc = dele_func;
         }
 
-        public void Reg_BakcupManagerRefreshForUIFunc(Dele_BakcupManagerRefreshForUI dele_func)
+        public void Reg_BackupManagerRefreshForUIFunc(Dele_BackupManagerRefreshForUI dele_func)
         {
-            m_BakcupManagerRefreshForUIFunc = dele_func;
+            m_BackupManagerRefreshForUIFunc = dele_func;
         }
 
-        public void Reg_ShowBakcupManagerFunc(Dele_ShowBakcupManager dele_func)
+        public void Reg_ShowBackupManagerFunc(Dele_ShowBackupManager dele_func)
         {
-            m_ShowBakcupManagerFunc = dele_func;
+            m_ShowBackupManagerFunc = dele_func;
         }
 
         public void Reg_IsExistUnitCenterFunc(Dele_IsExistUnitCenter dele_func)

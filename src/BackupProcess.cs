@@ -97,7 +97,7 @@ namespace DllOTSBackupMan
             }
         }
 
-        public String GetCurBakcupKey()
+        public String GetCurBackupKey()
         {
             lock (m_Lock)
             {

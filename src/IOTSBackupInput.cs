@@ -13,7 +13,7 @@ namespace DllOTSBackupMan
   // OTS backup management input communicator
 
   /// <summary>
-  /// Dll Bakcup Type (Input) Message Manger
+  /// Dll Backup Type (Input) Message Manager
   /// </summary>
   /// <history>
   ///  REV NO     DATE        DESCRIPTION

@@ -16,7 +16,7 @@ namespace DllOTSBackupMan
         private void DoDeleteBackup(bool bAll)
         {
             List<OTSBChannel> lstDelFile = new List<OTSBChannel>();
-            List<OTSBChannel> lstInProgressRuningFile = new List<OTSBChannel>();
+            List<OTSBChannel> lstInProgressRunningFile = new List<OTSBChannel>();
 
             // Walks every grid row; with bAll true the check box state is ignored, so every row
             // whose channel cell holds a valid GUID is collected.
@@ -37,14 +37,14 @@ namespace DllOTSBackupMan
                         bchO.CHANNEL_UID = uuidCh;
                         // Running backups are kept in their own list, but both lists are passed to
                         // DeleteBackup below in the same way, so running jobs are deleted as well.
-                        bool bResult = m_BakcupFactory.IsBackupProgress(bchO.CHANNEL_UID, bchO.KEY);
+                        bool bResult = m_BackupFactory.IsBackupProgress(bchO.CHANNEL_UID, bchO.KEY);
                         if (bResult == false)
                         {
                             lstDelFile.Add(bchO);
                         }
                         else
                         {
-                           lstInProgressRuningFile.Add(bchO);
+                           lstInProgressRunningFile.Add(bchO);
                         }
                     }
                 }
@@ -52,9 +52,9 @@ namespace DllOTSBackupMan
 
             // When no row qualified, the factory is not called and the grid is not refreshed; only
             // the selection is cleared.
-            if (lstDelFile.Count > 0|| lstInProgressRuningFile.Count > 0)
+            if (lstDelFile.Count > 0|| lstInProgressRunningFile.Count > 0)
             {
-                if (m_BakcupFactory != null)
+                if (m_BackupFactory != null)
                 {
                     for (int i = 0; i < lstDelFile.Count; i++)
                     {
@@ -62,14 +62,14 @@ namespace DllOTSBackupMan
                         // DeleteBackup needs the owning parent unit, looked up here from the data
                         // center for each channel.
                         Guid uuidParent = m_DataCenter.GetParentUuid(chInfo.CHANNEL_UID);
-                        m_BakcupFactory.DeleteBackup(uuidParent, chInfo.CHANNEL_UID, chInfo.KEY);
+                        m_BackupFactory.DeleteBackup(uuidParent, chInfo.CHANNEL_UID, chInfo.KEY);
                     }
 
-                    for (int i = 0; i < lstInProgressRuningFile.Count; i++)
+                    for (int i = 0; i < lstInProgressRunningFile.Count; i++)
                     {
-                        OTSBChannel chInfo = lstInProgressRuningFile[i];
+                        OTSBChannel chInfo = lstInProgressRunningFile[i];
                         Guid uuidParent = m_DataCenter.GetParentUuid(chInfo.CHANNEL_UID);
-                        m_BakcupFactory.DeleteBackup(uuidParent, chInfo.CHANNEL_UID, chInfo.KEY);
+                        m_BackupFactory.DeleteBackup(uuidParent, chInfo.CHANNEL_UID, chInfo.KEY);
                     }
                     // A delete-all refreshes with false and a checked-row delete with true.
                     if (bAll == true)
@@ -95,7 +95,7 @@ namespace DllOTSBackupMan
         ///<include file="./doc/DllOTSBackupMan.MPBackupMan.doc.xml" path="class[@name='MPBackupMan']/CallBackBakcupShowBakcupManagerForComMessenger/*"/>
         public void CallBack_ShowBackupManager()
         {
-            ShowBakcupManager();
+            ShowBackupManager();
         }
 
         ///<include file="./doc/DllOTSBackupMan.MPBackupMan.doc.xml" path="class[@name='MPBackupMan']/IsExistDataCenter/*"/>
@@ -180,7 +180,7 @@ namespace DllOTSBackupMan
         {
             // Without a backup factory the button does nothing, and the pause flag and text stay
             // unchanged.
-            if (m_BakcupFactory != null)
+            if (m_BackupFactory != null)
             {
                 // Each click toggles between pause and restart; the flag, button text and factory
                 // state change together.
@@ -188,16 +188,16 @@ namespace DllOTSBackupMan
                 {
                     m_bPause = true;
                     PauseBtn.Text = Language.GetInstance().GetText("IDS_CMS_RESTART");
-                    m_BakcupFactory.DoPause(true);
+                    m_BackupFactory.DoPause(true);
                     // On pause with jobs in progress, the job list is written to a local temp XML,
                     // all backups are removed from the factory through DoDeleteBackup(true), and
                     // the list is read back. The order matters: the write must come before the
                     // delete, or the running jobs would be lost.
-                    if (m_BakcupFactory.GetBackupProcessCnt() > 0)
+                    if (m_BackupFactory.GetBackupProcessCnt() > 0)
                     {
-                        m_BakcupFactory.WriteLocalTmpXML();
+                        m_BackupFactory.WriteLocalTmpXML();
                         DoDeleteBackup(true);
-                        m_BakcupFactory.ReadLocalTmpXML();
+                        m_BackupFactory.ReadLocalTmpXML();
                     }
                     LogManager.OutputDebugString(1, this, "***[ONETIME]PauseBtn_Click : Pause", SUB_LOG_TYPE.NORMAL);
                 }
@@ -205,7 +205,7 @@ namespace DllOTSBackupMan
                 {
                     m_bPause = false;
                     PauseBtn.Text = Language.GetInstance().GetText("IDS_CMS_INSTANT_PAUSE");
-                    m_BakcupFactory.DoPause(false);
+                    m_BackupFactory.DoPause(false);
                     LogManager.OutputDebugString(1, this, "***[ONETIME]PauseBtn_Click : Restart", SUB_LOG_TYPE.NORMAL);
                 }
                 // The grid is refreshed after either branch so it shows the new pause state.

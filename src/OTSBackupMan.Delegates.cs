@@ -16,7 +16,7 @@ namespace DllOTSBackupMan
     /// Delegate for showing the backup manager through the form's Invoke when the caller is off the
     /// UI thread.
     /// </summary>
-    private delegate void ShowBakcupManagerDelegate();
+    private delegate void ShowBackupManagerDelegate();
     /// <summary>
     /// Delegate for a UI refresh marshalled to the form's thread; the flag is passed through
     /// unchanged.

@@ -16,12 +16,12 @@ namespace DllOTSBackupMan
         /// </summary>
         private void MakeFactory()
         {
-            m_BakcupFactory = new BackupFactory();
-            m_BakcupFactory.Reg_RequestCallbackFunc(this.CallBack_RequestBackup);
-            m_BakcupFactory.Reg_BakcupManagerRefreshForUIFunc(this.CallBack_BackupManagerRefreshForUI);
-            m_BakcupFactory.Reg_ShowBakcupManagerFunc(this.CallBack_ShowBackupManager);
+            m_BackupFactory = new BackupFactory();
+            m_BackupFactory.Reg_RequestCallbackFunc(this.CallBack_RequestBackup);
+            m_BackupFactory.Reg_BackupManagerRefreshForUIFunc(this.CallBack_BackupManagerRefreshForUI);
+            m_BackupFactory.Reg_ShowBackupManagerFunc(this.CallBack_ShowBackupManager);
 
-            m_BakcupFactory.OnStart();
+            m_BackupFactory.OnStart();
         }
 
         /// <summary>
@@ -30,10 +30,10 @@ namespace DllOTSBackupMan
         /// </summary>
         private void RemoveFactory()
         {
-            if (m_BakcupFactory != null)
+            if (m_BackupFactory != null)
             {
-                m_BakcupFactory.OnEnd();
-                m_BakcupFactory = null;
+                m_BackupFactory.OnEnd();
+                m_BackupFactory = null;
             }
 
             m_nStatus = SERVICE_STATUS.SVC_STATUS_STOPPED;
@@ -58,8 +58,8 @@ namespace DllOTSBackupMan
                 case CommonLib.REQ_TYPE.AUTHORITY:
                     // A response that arrives after RemoveFactory has set the factory to null is
                     // ignored.
-                    if (m_BakcupFactory != null)
-                        m_BakcupFactory.Res_SearchAuthority(ResObj);
+                    if (m_BackupFactory != null)
+                        m_BackupFactory.Res_SearchAuthority(ResObj);
                     break;
                 case CommonLib.REQ_TYPE.LOGIN_INFO:
                     break;
@@ -110,7 +110,7 @@ namespace DllOTSBackupMan
                 case EVENT_TYPE.SHOW_DLG:
                     // The first request builds the factory. Later requests add their backups to
                     // the running factory, and both paths then refresh and show the window.
-                    if (m_BakcupFactory == null)
+                    if (m_BackupFactory == null)
                     {
                         MakeFactory();
 
@@ -122,12 +122,12 @@ namespace DllOTSBackupMan
                         XmlReaderSettings xmlSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                         OTSB_Info otsbInfo = (OTSB_Info)serial.Deserialize(XmlReader.Create(reader, xmlSettings));
 
-                        m_BakcupFactory.AddBackup(otsbInfo);
+                        m_BackupFactory.AddBackup(otsbInfo);
                         // The date format is read again before the refresh so that the pickers
                         // follow the current system setting.
                         m_nDateFormat = m_DataCenter.SysInfo.m_nDateFormat;
                         OTSBackupManagerRefreshForUI(true);
-                        ShowBakcupManager();
+                        ShowBackupManager();
                     }
                     else // 이미 떠 있는 상황에서 새로 BACKUP OTHERS가 왔을 때, 동작
                     {
@@ -137,15 +137,15 @@ namespace DllOTSBackupMan
                         XmlReaderSettings xmlSettings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                         OTSB_Info otsbInfo = (OTSB_Info)serial.Deserialize(XmlReader.Create(reader, xmlSettings));
 
-                        m_BakcupFactory.AddBackup(otsbInfo);
+                        m_BackupFactory.AddBackup(otsbInfo);
                         m_nDateFormat = m_DataCenter.SysInfo.m_nDateFormat;
                         OTSBackupManagerRefreshForUI(true);
-                        ShowBakcupManager();
+                        ShowBackupManager();
                     }
 
                     break;
                 case EVENT_TYPE.MAINFORM_USER_LOGIN_MAIN:
-                    ShowBakcupManager();
+                    ShowBackupManager();
                     break;
                 case EVENT_TYPE.USER_LOGOUT:
                     LogOut();
@@ -165,8 +165,8 @@ namespace DllOTSBackupMan
 
         public override int OnMedia(MediaObj MedObj)
         {
-            if (m_BakcupFactory != null)
-                m_BakcupFactory.OnMedia(MedObj);
+            if (m_BackupFactory != null)
+                m_BackupFactory.OnMedia(MedObj);
             return 0;
         }
 

@@ -6,7 +6,7 @@ namespace DllOTSBackupMan
 {
     public partial class OTSBackupMan : CommonCustomControlLib.CustomForm
     {
-        private void AllckBox_CheckedChanged(object sender, EventArgs e)
+        private void AllCheckBox_CheckedChanged(object sender, EventArgs e)
         {
             foreach (DataGridViewRow row in OTSBackupList_Dgv.Rows)
             {
@@ -53,10 +53,10 @@ namespace DllOTSBackupMan
                 chkCell.CHECKED = !chkCell.CHECKED;
             }
 
-            ShowBakcupInformation();
+            ShowBackupInformation();
         }
 
-        private void ShowBakcupInformation()
+        private void ShowBackupInformation()
         {
             if (OTSBackupList_Dgv.SelectedRows.Count == 0)
                 return;

@@ -19,7 +19,7 @@ namespace DllOTSBackupMan
         private const int WM_QUERYENDSESSION = 0x0011;
         private const int WM_ACTIVATEAPP = 0x001C;
 
-        BackupFactory m_BakcupFactory;
+        BackupFactory m_BackupFactory;
         private readonly DataCenter m_DataCenter;
         private BindingSource m_bindingSource = null;
         private System.Windows.Forms.Timer m_UIUpdateTimer = null;
@@ -44,7 +44,7 @@ namespace DllOTSBackupMan
                     // Only warns when backups are still running; the factory is torn down before
                     // the dialog is shown, so the backups stop whether or not the user reads it.
                     // There is no factory before the first request or after logout.
-                    if (m_BakcupFactory != null && m_BakcupFactory.GetBackupProcessCnt() > 0)
+                    if (m_BackupFactory != null && m_BackupFactory.GetBackupProcessCnt() > 0)
                     {
                         LogManager.OutputDebugString(LogManager.LOG_TYPE.ONETIME, this, "***[ONETIME]OTSB Manager Exit : Windows Shutdown");
                         RemoveFactory();
@@ -135,11 +135,11 @@ namespace DllOTSBackupMan
                 LogManager.OutputDebugString(LogManager.LOG_TYPE.ONETIME, this, "***[ONETIME]OTSB Manager Close");
                 if (e.CloseReason == System.Windows.Forms.CloseReason.UserClosing)
                 {
-                    if (m_BakcupFactory != null)
+                    if (m_BackupFactory != null)
                     {
                         // Finished items are dropped from the factory every time the user closes
                         // the window, even when the window is only hidden.
-                        m_BakcupFactory.DeleteCompleteBackupItem();
+                        m_BackupFactory.DeleteCompleteBackupItem();
                     }
 
                     // DialogResult is Cancel only when OnExit started the close; the title-bar
@@ -263,7 +263,7 @@ namespace DllOTSBackupMan
 
         protected override void OnLoad(EventArgs e)
         {
-            // Keeps the form hidden at start-up; it is shown only through ShowBakcupManager.
+            // Keeps the form hidden at start-up; it is shown only through ShowBackupManager.
             Visible = false;
             ShowInTaskbar = false;
 
@@ -278,16 +278,16 @@ namespace DllOTSBackupMan
 
         private void OnShowManager(Object sender, EventArgs e)
         {
-            ShowBakcupManager();
+            ShowBackupManager();
         }
 
-        private void ShowBakcupManager()
+        private void ShowBackupManager()
         {
             // Callbacks arrive on other threads, so the call is marshalled to the UI thread with a
             // blocking Invoke.
             if (BackupStartTime_dateTimePicker.InvokeRequired)
             {
-                ShowBakcupManagerDelegate dele = new ShowBakcupManagerDelegate(ShowBakcupManager);
+                ShowBackupManagerDelegate dele = new ShowBackupManagerDelegate(ShowBackupManager);
                 this.Invoke(dele);
             }
             else
@@ -343,7 +343,7 @@ namespace DllOTSBackupMan
                 Set_Language();
 
 
-                if (m_BakcupFactory != null)
+                if (m_BackupFactory != null)
                 {
                     OTSBackupManagerRefreshForUI(true);
                 }
@@ -351,10 +351,10 @@ namespace DllOTSBackupMan
         }
 
         /// <summary>
-        /// bUpdaeCurTime resets the three pickers to now. The timer is stopped while the grid is
+        /// bUpdateCurTime resets the three pickers to now. The timer is stopped while the grid is
         /// rebound so that a tick cannot read rows during the swap.
         /// </summary>
-        void OTSBackupManagerRefreshForUI(bool bUpdaeCurTime)
+        void OTSBackupManagerRefreshForUI(bool bUpdateCurTime)
         {
             if (m_bShowManager == false)
                 return;
@@ -362,7 +362,7 @@ namespace DllOTSBackupMan
             if (BackupStartTime_dateTimePicker.InvokeRequired)
             {
                 BackupManagerRefreshForUIDelegate dele = new BackupManagerRefreshForUIDelegate(OTSBackupManagerRefreshForUI);
-                this.Invoke(dele, bUpdaeCurTime);
+                this.Invoke(dele, bUpdateCurTime);
             }
             else
             {
@@ -370,7 +370,7 @@ namespace DllOTSBackupMan
                 // null.
                 m_UIUpdateTimer.Stop();
 
-                if (bUpdaeCurTime == true)
+                if (bUpdateCurTime == true)
                 {
                     BackupStartTime_dateTimePicker.Value = System.DateTime.Now;
                     RecStartTime_dateTimePicker.Value = System.DateTime.Now;
@@ -381,7 +381,7 @@ namespace DllOTSBackupMan
 
                 BackupNameLabel.Text = "";
 
-                OTSB_Info otsbInfo = m_BakcupFactory.GetCurrentOTSBackupInfo();
+                OTSB_Info otsbInfo = m_BackupFactory.GetCurrentOTSBackupInfo();
                 // Locks the shared info so the factory cannot change the device and channel lists
                 // while they are copied.
                 lock (otsbInfo)
@@ -421,7 +421,7 @@ namespace DllOTSBackupMan
         {
             try
             {
-                if (m_BakcupFactory == null)
+                if (m_BackupFactory == null)
                 {
                     return;
                 }
@@ -429,7 +429,7 @@ namespace DllOTSBackupMan
                 // Runs every 1000 ms on the UI thread. Only rows with progress other than 0 are
                 // repainted; column 9 is the raw progress, column 6 is the bar and column 7 is the
                 // text, for example 42.5 gives a bar of 42 and "42.5%".
-                OTSB_Info otsbInfo = m_BakcupFactory.GetCurrentOTSBackupInfo();
+                OTSB_Info otsbInfo = m_BackupFactory.GetCurrentOTSBackupInfo();
 
                 lock (otsbInfo)
                 {
@@ -470,7 +470,7 @@ namespace DllOTSBackupMan
             {
                 return;
             }
-            if (m_BakcupFactory != null)
+            if (m_BackupFactory != null)
             {
                 if (SelectedlBackupChUID_Label.Text == "")
                     return;
@@ -502,7 +502,7 @@ namespace DllOTSBackupMan
                     //parentUuid
                     Guid parentUuid = m_DataCenter.GetParentUuid(backupChUID);
 
-                    bResult = m_BakcupFactory.UpdateBackupByApplyBtn(parentUuid, Guid.Parse(SelectedlBackupChUID_Label.Text.ToString()),
+                    bResult = m_BackupFactory.UpdateBackupByApplyBtn(parentUuid, Guid.Parse(SelectedlBackupChUID_Label.Text.ToString()),
                                                                         BackupStartTime_dateTimePicker.Value, RecStartTime_dateTimePicker.Value,
                                                                         RecEndTime_dateTimePicker.Value,
                                                                         (BackupTypeCombo.SelectedIndex == 0 ? OTSB_BACKUP_TYPE.SEC_TYPE : OTSB_BACKUP_TYPE.MEDIA_TYPE), backupChName);
@@ -543,7 +543,7 @@ namespace DllOTSBackupMan
 
                 // Falls back to row 0 if the GUID is no longer listed.
                 OTSBackupList_Dgv.Rows[backupChIdx].Selected = true;
-                ShowBakcupInformation();
+                ShowBackupInformation();
             }
         }
 

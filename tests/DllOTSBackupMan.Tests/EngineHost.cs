@@ -34,8 +34,8 @@ namespace DllOTSBackupMan.Tests
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("OTSB_DB_PATH", Folder);
             Factory.Reg_RequestCallbackFunc(Request);
-            Factory.Reg_BakcupManagerRefreshForUIFunc(() => Interlocked.Increment(ref Refreshes));
-            Factory.Reg_ShowBakcupManagerFunc(() => { });
+            Factory.Reg_BackupManagerRefreshForUIFunc(() => Interlocked.Increment(ref Refreshes));
+            Factory.Reg_ShowBackupManagerFunc(() => { });
             Factory.OnStart();
         }
 
