@@ -52,7 +52,7 @@ namespace DllOTSBackupMan
             PrepareBackup();
             ReadLocalXML();
 
-            m_ScheduleCheckTimer = new Timer(5000);
+            m_ScheduleCheckTimer = new Timer(SCHEDULE_CHECK_INTERVAL);
             // AutoReset is false so a slow check cannot overlap the next one; the Elapsed handler
             // restarts the timer itself at the end, giving roughly five seconds between the end of
             // one check and the start of the next.
@@ -122,10 +122,9 @@ namespace DllOTSBackupMan
             {
                 for (int nBPCnt = 0; nBPCnt < m_ltBackupProcess.Count; nBPCnt++)
                 {
-                    int nRequest;
                     Guid devGuid = Guid.Empty;
                     Guid chGuid = Guid.Empty;
-                    nRequest = m_ltBackupProcess[nBPCnt].IsWork(ref devGuid, ref chGuid);
+                    int nRequest = m_ltBackupProcess[nBPCnt].IsWork(ref devGuid, ref chGuid);
 
                     switch (nRequest)
                     {
@@ -249,9 +248,7 @@ namespace DllOTSBackupMan
         public int OnMedia(MediaObj MedObj)
         {
             Guid chGuid = MedObj.m_Uuid;            
-            Guid devGuid = Guid.Empty; 
-
-            devGuid = FindDeviceUuID(chGuid);
+            Guid devGuid = FindDeviceUuID(chGuid);
 
             // Media for channels with no queued backup is dropped here.
             if (devGuid != Guid.Empty)
@@ -342,26 +339,23 @@ namespace DllOTSBackupMan
 
                     using (StreamReader textReader = new StreamReader(strPath))
                     {
-                        lock (m_OTSBackupInfo)
+                        // The read content goes into the same instance, which stays the lock
+                        // object of every thread.
+                        OTSB_Info readInfo = (OTSB_Info)deserializer.Deserialize(textReader);
+                        m_OTSBackupInfo.TITLE = readInfo.TITLE;
+                        m_OTSBackupInfo.BACKUP_DEVICE = readInfo.BACKUP_DEVICE;
+                        for(int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
                         {
-                            // The read content goes into the same instance, which stays the lock
-                            // object of every thread.
-                            OTSB_Info readInfo = (OTSB_Info)deserializer.Deserialize(textReader);
-                            m_OTSBackupInfo.TITLE = readInfo.TITLE;
-                            m_OTSBackupInfo.BACKUP_DEVICE = readInfo.BACKUP_DEVICE;
-                            for(int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
+                            // A backup that was in progress when the file was written cannot
+                            // resume, so it is put back to WAIT and the scheduler starts it again.
+                            m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
                             {
-                                // A backup that was in progress when the file was written cannot
-                                // resume, so it is put back to WAIT and the scheduler starts it again.
-                                m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
+                                //PROGRESS 였다면 WAIT으로 변경
+                                if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
                                 {
-                                    //PROGRESS 였다면 WAIT으로 변경
-                                    if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
-                                    {
-                                        s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
-                                    }
-                                });
-                            }
+                                    s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
+                                }
+                            });
                         }
                         //textReader 사용종료
                         textReader.Close();
@@ -430,22 +424,19 @@ namespace DllOTSBackupMan
 
                     using (StreamReader textReader = new StreamReader(strPath))
                     {
-                        lock (m_OTSBackupInfo)
+                        OTSB_Info readInfo = (OTSB_Info)deserializer.Deserialize(textReader);
+                        m_OTSBackupInfo.TITLE = readInfo.TITLE;
+                        m_OTSBackupInfo.BACKUP_DEVICE = readInfo.BACKUP_DEVICE;
+                        for (int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
                         {
-                            OTSB_Info readInfo = (OTSB_Info)deserializer.Deserialize(textReader);
-                            m_OTSBackupInfo.TITLE = readInfo.TITLE;
-                            m_OTSBackupInfo.BACKUP_DEVICE = readInfo.BACKUP_DEVICE;
-                            for (int dev_num = 0; dev_num < m_OTSBackupInfo.BACKUP_DEVICE.Count; dev_num++)
+                            m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
                             {
-                                m_OTSBackupInfo.BACKUP_DEVICE[dev_num].BACKUP_CHANNEL.ForEach(s =>
+                                //PROGRESS 였다면 WAIT으로 변경
+                                if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
                                 {
-                                    //PROGRESS 였다면 WAIT으로 변경
-                                    if (s.ALREADY_BAKCUP == BACKUP_STEP.PROGRESS)
-                                    {
-                                        s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
-                                    }
-                                });
-                            }
+                                    s.ALREADY_BAKCUP = BACKUP_STEP.WAIT;
+                                }
+                            });
                         }
                         //textReader 사용종료
                         textReader.Close();
@@ -631,11 +622,11 @@ namespace DllOTSBackupMan
                             // ending.
                             if (backupType == OTSB_BACKUP_TYPE.SEC_TYPE)
                             {
-                                strBackupFileName = m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_FILENAME.Replace(".avi", ".sec");
+                                strBackupFileName = strBackupFileName.Replace(".avi", ".sec");
                             }
                             else if(backupType == OTSB_BACKUP_TYPE.MEDIA_TYPE)
                             {
-                                strBackupFileName = m_OTSBackupInfo.BACKUP_DEVICE[nDevIndex].BACKUP_CHANNEL[nChIndex].BACKUP_FILENAME.Replace(".sec", ".avi");
+                                strBackupFileName = strBackupFileName.Replace(".sec", ".avi");
                             }
                             newOTSBChannel.BACKUP_FILENAME = strBackupFileName;
                         }
@@ -709,7 +700,7 @@ namespace DllOTSBackupMan
                     int nFoundIndex = -1;
                     for (int nDevCnt = 0; nDevCnt < m_OTSBackupInfo.BACKUP_DEVICE.Count; nDevCnt++)
                     {
-                        List<OTSBChannel> listCh = m_OTSBackupInfo.BACKUP_DEVICE[nDevCnt].BACKUP_CHANNEL.FindAll(k => k.CHANNEL_UID == nChUID && k.KEY == strBackupKey).ToList();
+                        List<OTSBChannel> listCh = m_OTSBackupInfo.BACKUP_DEVICE[nDevCnt].BACKUP_CHANNEL.FindAll(k => k.CHANNEL_UID == nChUID && k.KEY == strBackupKey);
                         if (listCh != null && listCh.Count > 0)
                         {
                             m_OTSBackupInfo.BACKUP_DEVICE[nDevCnt].BACKUP_CHANNEL.Clear();
@@ -762,9 +753,7 @@ namespace DllOTSBackupMan
                 int nIndex = m_ltBackupProcess.FindIndex(s => s.m_nDeviceUuID == nDeviceUID);
                 if (nIndex > -1)
                 {
-                    bool bRet = m_ltBackupProcess[nIndex].IsProgress(nChUID, strBackupKey);
-
-                    return bRet;
+                    return m_ltBackupProcess[nIndex].IsProgress(nChUID, strBackupKey);
                 }
             }
             return false;
@@ -791,12 +780,8 @@ namespace DllOTSBackupMan
                     //같은 Device 객체가 있는지 찾아서
                     if (nIndex > -1)
                     {
-                        //있으면 
-                        lock (m_ltBackupProcess)
-                        {
-                            //추가
-                            m_ltBackupProcess[nIndex].AddBackup(ltStartBackupDevice[i].BACKUP_CHANNEL);
-                        }
+                        //있으면 추가
+                        m_ltBackupProcess[nIndex].AddBackup(ltStartBackupDevice[i].BACKUP_CHANNEL);
                         continue;
                     }
                     //다중 처리 갯수가 최대값 이상이면 이번에는 처리하지 않음
@@ -845,7 +830,7 @@ namespace DllOTSBackupMan
                 m_ltBackupProcess.Add(bp);
                 // The worker is added to the list before CreateBackup, inside the lock, so a
                 // completion callback raised from CreateBackup can find it by device id.
-                m_ltBackupProcess[m_ltBackupProcess.Count - 1].CreateBackup(nDeviceUid, ltNewBackupChannel);
+                bp.CreateBackup(nDeviceUid, ltNewBackupChannel);
             }
         }
 

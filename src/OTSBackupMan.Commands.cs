@@ -37,8 +37,7 @@ namespace DllOTSBackupMan
                         bchO.CHANNEL_UID = uuidCh;
                         // Running backups are kept in their own list, but both lists are passed to
                         // DeleteBackup below in the same way, so running jobs are deleted as well.
-                        bool bResult = m_BackupFactory.IsBackupProgress(bchO.CHANNEL_UID, bchO.KEY);
-                        if (bResult == false)
+                        if (m_BackupFactory.IsBackupProgress(bchO.CHANNEL_UID, bchO.KEY) == false)
                         {
                             lstDelFile.Add(bchO);
                         }

@@ -180,30 +180,24 @@ namespace DllOTSBackupMan
             if (reqobj.m_nCommand == CommonLib.REQ_TYPE.AUTHORITY)
             {
                 SearchAuthority reqInfo = (SearchAuthority)reqobj.m_lstData[0];
-                Guid reqUuid = reqInfo.Uuid;
 
-                bool bRet = IsExistDataCenter(reqUuid);
-                if (!bRet)
+                if (!IsExistDataCenter(reqInfo.Uuid))
                     return (int)ERROR_CODE.ERR_NO_EXIST;
             }
             else if (reqobj.m_nCommand == CommonLib.REQ_TYPE.MEDIAPLAYER_REQ_DATA)
             {
                 reqobj.m_nSubCommand = SUB_REQ_TYPE.MEDIAPLAYER_TYPE;
                 MediaReq reqInfo = (MediaReq)reqobj.m_lstData[0];
-                Guid reqUuid = reqInfo.Uuid;
 
-                bool bRet = IsExistDataCenter(reqUuid);
-                if (!bRet)
+                if (!IsExistDataCenter(reqInfo.Uuid))
                     return (int)ERROR_CODE.ERR_NO_EXIST;
             }
             else if (reqobj.m_nCommand == CommonLib.REQ_TYPE.MEDIAPLAYER_REQ_AUTHORITY)
             {
                 reqobj.m_nSubCommand = SUB_REQ_TYPE.MEDIAPLAYER_TYPE;
                 MediaReq reqInfo = (MediaReq)reqobj.m_lstData[0];
-                Guid reqUuid = reqInfo.Uuid;
 
-                bool bRet = IsExistDataCenter(reqUuid);
-                if (!bRet)
+                if (!IsExistDataCenter(reqInfo.Uuid))
                     return (int)ERROR_CODE.ERR_NO_EXIST;
             }
 

@@ -77,7 +77,7 @@ namespace DllOTSBackupMan
 
             SelectedlBackupChUID_Label.Text = string.Format("{0}", selectedRow.Cells["CHANNEL_UID"].Value);
 
-            var progress = (double)OTSBackupList_Dgv.SelectedRows[0].Cells["REC_PROGRESS"].Value;
+            var progress = (double)selectedRow.Cells["REC_PROGRESS"].Value;
             if (progress > 0)
             {
                 ApplyBtn.Enabled = false;

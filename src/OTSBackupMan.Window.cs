@@ -64,7 +64,7 @@ namespace DllOTSBackupMan
                 case WM_ACTIVATE:
                     // WParam 0 means this window is being deactivated; LParam is then the window
                     // taking focus, which may be a child of this form.
-                    if ((IntPtr)0 == m.WParam)
+                    if (IntPtr.Zero == m.WParam)
                     {
                         if (m.LParam != IntPtr.Zero)
                         {
@@ -436,17 +436,15 @@ namespace DllOTSBackupMan
                     for (int i = 0; i < OTSBackupList_Dgv.RowCount; ++i)
                     {
                         //BackupProgress
-                        double param1 = (double)OTSBackupList_Dgv.Rows[i].Cells[9].Value;
+                        double progress = (double)OTSBackupList_Dgv.Rows[i].Cells[9].Value;
+                        if (progress != 0)
                         {
-                            if (param1 != 0)
-                            {
-                                OTSBackupList_Dgv.InvalidateCell(OTSBackupList_Dgv.Rows[i].Cells[9]);
-                                ((CustomDataGridViewProgressBarCell)OTSBackupList_Dgv.Rows[i].Cells[6]).VALUE = (int)param1;
-                                OTSBackupList_Dgv.InvalidateCell(OTSBackupList_Dgv.Rows[i].Cells[6]);
+                            OTSBackupList_Dgv.InvalidateCell(OTSBackupList_Dgv.Rows[i].Cells[9]);
+                            ((CustomDataGridViewProgressBarCell)OTSBackupList_Dgv.Rows[i].Cells[6]).VALUE = (int)progress;
+                            OTSBackupList_Dgv.InvalidateCell(OTSBackupList_Dgv.Rows[i].Cells[6]);
 
-                                OTSBackupList_Dgv.Rows[i].Cells[7].Value = param1 + "%";
-                                OTSBackupList_Dgv.InvalidateCell(OTSBackupList_Dgv.Rows[i].Cells[7]);
-                            }
+                            OTSBackupList_Dgv.Rows[i].Cells[7].Value = progress + "%";
+                            OTSBackupList_Dgv.InvalidateCell(OTSBackupList_Dgv.Rows[i].Cells[7]);
                         }
                         //result 표시
                         if (OTSBackupList_Dgv.Rows[i].Cells["BACKUP_STATUS"].Value.ToString() != "")
@@ -498,14 +496,14 @@ namespace DllOTSBackupMan
                 else
                 {
                     backupChUID = Guid.Parse(SelectedlBackupChUID_Label.Text);
-                    string backupChName = OTSBackupList_Dgv.SelectedRows[0].Cells[12].Value.ToString();
+                    string backupKey = OTSBackupList_Dgv.SelectedRows[0].Cells[12].Value.ToString();
                     //parentUuid
                     Guid parentUuid = m_DataCenter.GetParentUuid(backupChUID);
 
-                    bResult = m_BackupFactory.UpdateBackupByApplyBtn(parentUuid, Guid.Parse(SelectedlBackupChUID_Label.Text.ToString()),
-                                                                        BackupStartTime_dateTimePicker.Value, RecStartTime_dateTimePicker.Value,
-                                                                        RecEndTime_dateTimePicker.Value,
-                                                                        (BackupTypeCombo.SelectedIndex == 0 ? OTSB_BACKUP_TYPE.SEC_TYPE : OTSB_BACKUP_TYPE.MEDIA_TYPE), backupChName);
+                    bResult = m_BackupFactory.UpdateBackupByApplyBtn(parentUuid, backupChUID,
+                                                                        BackupStartTime_dateTimePicker.Value, recStartTime,
+                                                                        recEndTime,
+                                                                        (BackupTypeCombo.SelectedIndex == 0 ? OTSB_BACKUP_TYPE.SEC_TYPE : OTSB_BACKUP_TYPE.MEDIA_TYPE), backupKey);
                 }
             }
 
