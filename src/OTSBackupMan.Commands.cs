@@ -127,8 +127,8 @@ namespace DllOTSBackupMan
             // which blocks the caller until the dialog closes.
             if (InvokeRequired)
             {
-                DeleOneBtnForm b = ShowOneBtnForm;
-                Invoke(b, new object[] { titleText, type, screen, parent, message });
+                DeleOneBtnForm dele = ShowOneBtnForm;
+                Invoke(dele, new object[] { titleText, type, screen, parent, message });
             }
             else
             {

@@ -5,8 +5,8 @@ namespace DllOTSBackupMan
     public partial class OTSBackupMan : CustomForm
     {
         /// <summary>
-        /// Sets column bindings, date formats and widths, repeated identically for each backup
-        /// grid.
+        /// Sets column bindings, date formats and widths, repeated identically for each set of
+        /// columns; none of these columns is added to the grid.
         /// </summary>
         private void InitializeUnusedColumns124To183()
         {
