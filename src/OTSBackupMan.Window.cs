@@ -395,6 +395,9 @@ namespace DllOTSBackupMan
 
                     // Rows are flattened across devices and sorted by backup start time, so row
                     // order and row index change after each refresh.
+                    // The grid is unbound first: a shorter list would otherwise move its current
+                    // cell past the last row.
+                    this.OTSBackupList_Dgv.DataSource = null;
                     m_bindingSource.DataSource = otsbChList.OrderBy(s => s.BACKUP_STARTTIME).ToList();
                     this.OTSBackupList_Dgv.DataSource = m_bindingSource;
 

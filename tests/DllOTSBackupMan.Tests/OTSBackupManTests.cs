@@ -91,10 +91,10 @@ namespace DllOTSBackupMan.Tests
                 all.Checked = false;
                 Assert.All(host.Grid.Rows.Cast<DataGridViewRow>(), r => Assert.False(((CommonCustomControlLib.CustomDataGridViewCheckBoxCell)r.Cells[0]).CHECKED));
 
-                host.ClickRow(1, 0);
-                Assert.Equal(new[] { false, true, false }, host.Grid.Rows.Cast<DataGridViewRow>().Select(r => ((CommonCustomControlLib.CustomDataGridViewCheckBoxCell)r.Cells[0]).CHECKED).ToArray());
+                host.ClickRow(2, 0);
+                Assert.Equal(new[] { false, false, true }, host.Grid.Rows.Cast<DataGridViewRow>().Select(r => ((CommonCustomControlLib.CustomDataGridViewCheckBoxCell)r.Cells[0]).CHECKED).ToArray());
                 host.Click("DeleteBtn");
-                Assert.Equal(new[] { "a", "c" }, host.Keys);
+                Assert.Equal(new[] { "a", "b" }, host.Keys);
             }
         }
 

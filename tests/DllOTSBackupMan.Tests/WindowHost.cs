@@ -104,7 +104,7 @@ namespace DllOTSBackupMan.Tests
 
         public void ClickRow(int row, int column = 2)
         {
-            Grid.Rows[row].Selected = true;
+            Grid.CurrentCell = Grid.Rows[row].Cells[column];
             typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Grid, new object[] { new DataGridViewCellMouseEventArgs(column, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
         }
