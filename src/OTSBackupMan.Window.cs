@@ -180,6 +180,7 @@ namespace DllOTSBackupMan
                 // keep running.
                 if (e.Cancel == false)
                 {
+                    TrayIcon.Visible = false;
                     RemoveFactory();
                     LogManager.OutputDebugString(LogManager.LOG_TYPE.ONETIME, this, "***[ONETIME]OTSB Manager Exit : Normal");
                 }

@@ -179,6 +179,7 @@ namespace DllOTSBackupMan.Tests
                 host.Field<ToolStripMenuItem>("TrayExitItem").PerformClick();
                 Assert.Equal(2, host.Messages.Count);
                 Assert.True(host.Man.IsDisposed);
+                Assert.False(host.Field<NotifyIcon>("TrayIcon").Visible);
             }
         }
 
